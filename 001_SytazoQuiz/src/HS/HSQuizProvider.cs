@@ -161,11 +161,12 @@ namespace Sytazo.Quiz.HS
         }
 
         /// <summary>
-        /// Uses the mode and parameter stored by SetBusinessMode. It does not set _currentQuizType,
-        /// so answers fall through to the paper handler only while the type is None.
+        /// Uses the mode and parameter stored by SetBusinessMode. It sets _currentQuizType to
+        /// TestPaper, so answers go to the paper handler.
         /// </summary>
         public void StartTestPaper()
         {
+            _currentQuizType = QuizType.TestPaper;
             AnswersCollection.HX_SetWorkMode(_currentBusinessMode, _params);
             ActivateQuiz(() =>
             {
