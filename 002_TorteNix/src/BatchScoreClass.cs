@@ -71,5 +71,8 @@ namespace TorteNix
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+
+        public virtual extern event IBatchScoreEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event IBatchScoreEvents_DataDownloadEventHandler DataDownload;
     }
 }

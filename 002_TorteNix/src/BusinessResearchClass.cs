@@ -57,5 +57,8 @@ namespace TorteNix
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+
+        public virtual extern event IBusinessResearchEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event IBusinessResearchEvents_DataDownloadEventHandler DataDownload;
     }
 }

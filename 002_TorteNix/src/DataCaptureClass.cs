@@ -37,5 +37,9 @@ namespace TorteNix
         [System.Runtime.InteropServices.DispIdAttribute(204)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void SetTimeTransfer([System.Runtime.InteropServices.InAttribute()] int KeyID, [System.Runtime.InteropServices.InAttribute()] int Interval);
+
+        public virtual extern event IDataCaptureEvents_ResetCaptureStatusEventHandler ResetCaptureStatus;
+        public virtual extern event IDataCaptureEvents_DirectTransferEventHandler DirectTransfer;
+        public virtual extern event IDataCaptureEvents_TimeTransferEventHandler TimeTransfer;
     }
 }

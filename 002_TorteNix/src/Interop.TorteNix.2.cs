@@ -517,6 +517,11 @@ namespace TorteNix {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string StartDownloadRulesSN([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)] string KeySNs, [System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Struct)] object DataBuf);
+        
+        public virtual extern event IEvaluationEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event IEvaluationEvents_DataDownloadEventHandler DataDownload;
+        public virtual extern event IEvaluationEvents_KeyStatusSNEventHandler KeyStatusSN;
+        public virtual extern event IEvaluationEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -543,6 +548,8 @@ namespace TorteNix {
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StopDownload();
+        
+        public virtual extern event IEvaluationRuleExplainEvents_DataDownloadEventHandler DataDownload;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -598,6 +605,13 @@ namespace TorteNix {
         [System.Runtime.InteropServices.DispIdAttribute(213)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void ExitExamResults();
+        
+        public virtual extern event IExaminationEvents_TeacherOpenedExaminationEventHandler TeacherOpenedExamination;
+        public virtual extern event IExaminationEvents_TeacherClosedExaminationEventHandler TeacherClosedExamination;
+        public virtual extern event IExaminationEvents_SendAnswerEventHandler SendAnswer;
+        public virtual extern event IExaminationEvents_PreSubmitedEventHandler PreSubmited;
+        public virtual extern event IExaminationEvents_ExamResultEventHandler ExamResult;
+        public virtual extern event IExaminationEvents_CloseBagEventHandler CloseBag;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -623,6 +637,9 @@ namespace TorteNix {
         [System.Runtime.InteropServices.DispIdAttribute(203)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StopDownload();
+        
+        public virtual extern event IFileDownloadEvents_DataDownloadEventHandler DataDownload;
+        public virtual extern event IFileDownloadEvents_DataDownloadSNEventHandler DataDownloadSN;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -646,6 +663,9 @@ namespace TorteNix {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IGradeEvents_GradeStartEventHandler GradeStart;
+        public virtual extern event IGradeEvents_GradeStopEventHandler GradeStop;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -662,6 +682,9 @@ namespace TorteNix {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.CompilerServices.SpecialNameAttribute()]
         public virtual extern void let_BaseConnection([System.Runtime.InteropServices.InAttribute()] [System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.Interface)] BaseConnection Value);
+        
+        public virtual extern event IHardwareMonitorEvents_RefreshBaseStateEventHandler RefreshBaseState;
+        public virtual extern event IHardwareMonitorEvents_RefreshKeyStateEventHandler RefreshKeyState;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -685,6 +708,10 @@ namespace TorteNix {
         [return: System.Runtime.InteropServices.MarshalAsAttribute(System.Runtime.InteropServices.UnmanagedType.BStr)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern string Stop();
+        
+        public virtual extern event IHardwareTestEvents_GetHardwareEventHandler GetHardware;
+        public virtual extern event IHardwareTestEvents_TestHardwareDataEventHandler TestHardwareData;
+        public virtual extern event IHardwareTestEvents_TestHardwareResultEventHandler TestHardwareResult;
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
@@ -729,6 +756,12 @@ namespace TorteNix {
         [System.Runtime.InteropServices.DispIdAttribute(209)]
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         public virtual extern void StopDownload();
+        
+        public virtual extern event IHomeworkEvents_ReceiveHomeworkEventHandler ReceiveHomework;
+        public virtual extern event IHomeworkEvents_SendEndedEventHandler SendEnded;
+        public virtual extern event IHomeworkEvents_SendHomeworkResultEventHandler SendHomeworkResult;
+        public virtual extern event IHomeworkEvents_ReceiveEndedEventHandler ReceiveEnded;
+        public virtual extern event IHomeworkEvents_HomeworkDownloadEventHandler HomeworkDownload;
     }
     
     /// <summary>

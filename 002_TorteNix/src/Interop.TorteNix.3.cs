@@ -48,6 +48,8 @@ namespace TorteNix
         public virtual extern string Start();
         [DispId(0xdb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)][return: MarshalAs(UnmanagedType.BStr)]
         public virtual extern string Stop();
+        public virtual extern event IMultipleAssessEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event IMultipleAssessEvents_DataDownloadEventHandler DataDownload;
     }
     /// <summary>
     /// There is no managed body anywhere in these classes. Each extern member with InternalCall and
@@ -69,6 +71,8 @@ namespace TorteNix
         /// </summary>
         [MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime), DispId(0xd5)]
         public virtual extern void ShowResult([In] int KeyID, [In, MarshalAs(UnmanagedType.BStr)] string TotalScore);
+        public virtual extern event INumberEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event INumberEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
     /// <summary>
     /// This class exposes only the connection setter. Its other interaction with the host goes
@@ -110,6 +114,7 @@ namespace TorteNix
         /// </summary>
         [DispId(0xd8), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void CleanRecord([In] int KeyID);
+        public virtual extern event IScoreEvents_KeyCleanRecordEventHandler KeyCleanRecord;
     }
     [ComSourceInterfaces("TorteNix.IScoreRuleExplainEvents\0\0"), ClassInterface(ClassInterfaceType.None), Guid("E9873D71-FCF5-4594-9DCA-46FFA62C133B"), ComImport, TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class ScoreRuleExplainClass : IScoreRuleExplain, ScoreRuleExplain, IScoreRuleExplainEvents_Event
@@ -124,6 +129,7 @@ namespace TorteNix
         public virtual extern string StartDownload([MarshalAs(UnmanagedType.BStr), In] string KeyIDs, [In, MarshalAs(UnmanagedType.Struct)] object DataBuf);
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void StopDownload();
+        public virtual extern event IScoreRuleExplainEvents_DataDownloadEventHandler DataDownload;
     }
     [ComSourceInterfaces("TorteNix.ISelfExerciseEvents\0\0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ClassInterface(ClassInterfaceType.None), Guid("144A869E-CABA-43F7-B08C-B03536D3F678"), ComImport]
     public class SelfExerciseClass : ISelfExercise, SelfExercise, ISelfExerciseEvents_Event
@@ -138,6 +144,7 @@ namespace TorteNix
         public virtual extern string StartDownload([In, MarshalAs(UnmanagedType.BStr)] string KeyIDs, [In] int ExerciseID, [In, MarshalAs(UnmanagedType.BStr)] string ExerciseName, [MarshalAs(UnmanagedType.Struct), In] object DataBuf);
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void StopDownload();
+        public virtual extern event ISelfExerciseEvents_DataDownloadEventHandler DataDownload;
     }
     [ComImport, ComSourceInterfaces("TorteNix.ISequenceEvents\0\0"), Guid("0AE995DA-A7BE-47E1-ADF1-D75249CF7311"), ClassInterface(ClassInterfaceType.None), TypeLibType(TypeLibTypeFlags.FCanCreate)]
     public class SequenceClass : ISequence, Sequence, ISequenceEvents_Event
@@ -214,6 +221,8 @@ namespace TorteNix
         /// </summary>
         [DispId(0xd0), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void ShowResult([In] int KeyID, [In] int PassStatus, [In] int NoKey, [In] int Yes, [In] int No, [In] int Abs);
+        public virtual extern event IVoteEvents_KeyStatusEventHandler KeyStatus;
+        public virtual extern event IVoteEvents_KeyStatusSNEventHandler KeyStatusSN;
     }
     [ClassInterface(ClassInterfaceType.None), ComSourceInterfaces("TorteNix.IWordStockEvents\0\0"), Guid("049FAA79-4037-400D-83BA-AB92E80D92B0"), TypeLibType(TypeLibTypeFlags.FCanCreate), ComImport]
     public class WordStockClass : IWordStock, WordStock, IWordStockEvents_Event
@@ -228,5 +237,6 @@ namespace TorteNix
         public virtual extern string StartDownload([MarshalAs(UnmanagedType.BStr), In] string KeypadMode, [MarshalAs(UnmanagedType.BStr), In] string KeyIDs, [MarshalAs(UnmanagedType.BStr), In] string Words);
         [DispId(0xcb), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
         public virtual extern void StopDownload();
+        public virtual extern event IWordStockEvents_DataDownloadEventHandler DataDownload;
     }
 }
