@@ -215,15 +215,15 @@ public class HSQuizProviderTests
     }
 
     [Fact]
-    public void An_unknown_student_or_a_bad_id_ends_the_batch()
+    public void An_unknown_student_or_a_bad_id_skips_only_that_record()
     {
         Connect();
         _provider.SendQuizToAll(QuizType.Single);
 
         StandIn.Send(Msg.AnswerData, 2, $"[{Answer("99", "A")},{Answer("7", "A")}]");
-        StandIn.Send(Msg.AnswerData, 2, $"[{Answer("abc", "A")},{Answer("7", "A")}]");
+        StandIn.Send(Msg.AnswerData, 2, $"[{Answer("abc", "A")},{Answer("8", "B")}]");
 
-        Assert.Empty(_answers);
+        Assert.Equal(new[] { "7", "8" }, _answers.Select(a => a.Client.Id));
         Assert.Contains(_log, line => line.StartsWith("学生编号转换格式异常"));
     }
 

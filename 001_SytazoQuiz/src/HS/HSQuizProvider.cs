@@ -377,21 +377,19 @@ namespace Sytazo.Quiz.HS
                     catch (ArgumentException ex)
                     {
                         OnLog?.Invoke("学生编号转换参数异常：" + ex.Message);
-                        // The first bad ID drops that record and every record after it in the
-                        // batch.
-                        return;
+                        // A bad ID drops only that record.
+                        continue;
                     }
                     catch (FormatException ex)
                     {
                         OnLog?.Invoke("学生编号转换格式异常" + ex.Message);
-                        return;
+                        continue;
                     }
 
-                    // An answer from a student who is not enrolled also ends processing of the
-                    // rest of the batch.
+                    // An answer from a student who is not enrolled is skipped too.
                     if (Clients.All(client => client.Id != answerModel.StudentID))
                     {
-                        return;
+                        continue;
                     }
 
                     switch (_currentQuizType)
