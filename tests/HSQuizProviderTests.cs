@@ -198,9 +198,11 @@ public class HSQuizProviderTests
         StandIn.HX_StubFail("HX_Start", -103, 4);
 
         _provider.SendQuizToAll(QuizType.Single);
+        StandIn.HX_StubFail("HX_Start", -103, 1);
+        _provider.SendQuizToAll(QuizType.Single);
 
         Assert.Equal(1, _failures);
-        Assert.Equal(4, StandIn.Journal().Count(call => call == "HX_Start"));
+        Assert.Equal(6, StandIn.Journal().Count(call => call == "HX_Start"));
     }
 
     [Fact]

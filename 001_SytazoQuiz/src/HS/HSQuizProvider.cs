@@ -24,8 +24,7 @@ namespace Sytazo.Quiz.HS
         private ActiveQuiz _activeQuiz;
 
         /// <summary>
-        /// Shared by ActivateQuiz and DoWithRetry and decremented by both. It is never reset, so
-        /// all calls together get at most three extra attempts.
+        /// The number of extra attempts that ActivateQuiz and DoWithRetry give each call.
         /// </summary>
         private int _retryTimes = 3;
         private BusinessMode _currentBusinessMode = BusinessMode.ModeSingle;
@@ -522,7 +521,8 @@ namespace Sytazo.Quiz.HS
             BaseOnLine.WaitOne();
             _activeQuiz?.Stop();
             var result = startFunc.Invoke();
-            while (result != 0 && _retryTimes-- > 0)
+            var retryTimes = _retryTimes;
+            while (result != 0 && retryTimes-- > 0)
             {
                 result = startFunc.Invoke();
             }
@@ -542,7 +542,8 @@ namespace Sytazo.Quiz.HS
         private bool DoWithRetry(Func<int> func, string funcName)
         {
             var result = func.Invoke();
-            while (result != 0 && _retryTimes-- > 0)
+            var retryTimes = _retryTimes;
+            while (result != 0 && retryTimes-- > 0)
             {
                 result = func.Invoke();
             }
