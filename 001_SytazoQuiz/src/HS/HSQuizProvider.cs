@@ -89,9 +89,11 @@ namespace Sytazo.Quiz.HS
             }
 
             _callbackDelegate = CallbackFun;
-            // The result of registering the callback is not checked, so start continues even if it
-            // fails.
-            DoWithRetry(() => AnswersCollection.HX_SetCallbackAddr(_callbackDelegate), "SetCallbackAddr");
+            if (!DoWithRetry(() => AnswersCollection.HX_SetCallbackAddr(_callbackDelegate), "SetCallbackAddr"))
+            {
+                OnBaseConnection?.Invoke(false);
+                return;
+            }
 
             if (AnswersCollection.HX_UpdateTime() != 0)
             {
