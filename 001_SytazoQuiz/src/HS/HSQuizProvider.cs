@@ -74,12 +74,9 @@ namespace Sytazo.Quiz.HS
                     continue;
                 }
 
-                // Copies the loop variable so the lambda captures this entry. C# 3 foreach
-                // variables are shared across iterations.
-                var currentDevice = device;
                 // Only the first non-blank device is tried. Success stops the loop, and failure
                 // aborts the whole start.
-                if (DoWithRetry(() => AnswersCollection.HX_OpenDevice(currentDevice), "OpenDevice"))
+                if (DoWithRetry(() => AnswersCollection.HX_OpenDevice(device), "OpenDevice"))
                 {
                     break;
                 }
