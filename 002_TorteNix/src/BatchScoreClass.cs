@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IBatchScoreEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("0E1AD282-95E5-408C-A492-1FE248480B9D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class BatchScoreClass : TorteNix.IBatchScore, TorteNix.BatchScore, TorteNix.IBatchScoreEvents_Event
     {
         /// <summary>

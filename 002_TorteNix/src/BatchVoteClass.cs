@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IBatchVoteEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("9C073C76-1CAD-4E20-BE1C-16CFAD8DA338")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class BatchVoteClass : TorteNix.IBatchVote, TorteNix.BatchVote, TorteNix.IBatchVoteEvents_Event
     {
         /// <summary>

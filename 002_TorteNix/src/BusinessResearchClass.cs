@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IBusinessResearchEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("C05BE959-02F5-4BC8-A940-C9C6CA848388")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class BusinessResearchClass : TorteNix.IBusinessResearch, TorteNix.BusinessResearch, TorteNix.IBusinessResearchEvents_Event
     {
         /// <summary>

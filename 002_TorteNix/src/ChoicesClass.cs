@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IChoicesEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("9756316C-F70F-4CED-9351-E423EA443F65")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ChoicesClass : TorteNix.IChoices, TorteNix.Choices, TorteNix.IChoicesEvents_Event
     {
         /// <summary>

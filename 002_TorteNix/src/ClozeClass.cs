@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IClozeEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("A2983669-FB9C-466A-B3DB-1672E1725A13")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class ClozeClass : TorteNix.ICloze, TorteNix.Cloze, TorteNix.IClozeEvents_Event
     {
         /// <summary>

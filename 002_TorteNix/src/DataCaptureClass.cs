@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IDataCaptureEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("0C5A55DE-99C5-4B81-9ED4-3EAD7C3071D5")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class DataCaptureClass : TorteNix.IDataCapture, TorteNix.DataCapture, TorteNix.IDataCaptureEvents_Event
     {
         /// <summary>

@@ -1,10 +1,10 @@
 namespace TorteNix
 {
     [System.Runtime.InteropServices.ComImportAttribute]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute((short)0)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IDeskBrandEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("49544096-4F40-455D-976E-A374733E53F6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute((System.Int16)(2))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class DeskBrandClass : TorteNix.IDeskBrand, TorteNix.DeskBrand, TorteNix.IDeskBrandEvents_Event
     {
         /// <summary>

@@ -7,7 +7,7 @@ namespace TorteNix {
     /// names the events of the sources whose interfaces below are empty.
     /// </summary>
     [ComEventInterface(typeof(IDataCaptureEvents), typeof(IDataCaptureEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IDataCaptureEvents_Event {
 
@@ -19,7 +19,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IBusinessResearchEvents), typeof(IBusinessResearchEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IBusinessResearchEvents_Event {
 
@@ -29,7 +29,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IVoteEvents), typeof(IVoteEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IVoteEvents_Event {
 
@@ -39,7 +39,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IBaseConnectionEvents), typeof(IBaseConnectionEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IBaseConnectionEvents_Event {
 
@@ -51,7 +51,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IWordStockEvents), typeof(IWordStockEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IWordStockEvents_Event {
 
@@ -59,7 +59,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IEvaluationRuleExplainEvents), typeof(IEvaluationRuleExplainEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IEvaluationRuleExplainEvents_Event {
 
@@ -67,7 +67,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IEvaluationEvents), typeof(IEvaluationEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IEvaluationEvents_Event {
 
@@ -81,7 +81,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IMultipleAssessEvents), typeof(IMultipleAssessEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IMultipleAssessEvents_Event {
 
@@ -91,7 +91,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(INumberEvents), typeof(INumberEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface INumberEvents_Event {
 
@@ -101,7 +101,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IBatchScoreEvents), typeof(IBatchScoreEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IBatchScoreEvents_Event {
 
@@ -111,7 +111,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IAvoidItemsDownloadEvents), typeof(IAvoidItemsDownloadEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IAvoidItemsDownloadEvents_Event {
 
@@ -121,7 +121,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IExaminationEvents), typeof(IExaminationEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IExaminationEvents_Event {
 
@@ -139,7 +139,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IFileDownloadEvents), typeof(IFileDownloadEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IFileDownloadEvents_Event {
 
@@ -149,7 +149,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IGradeEvents), typeof(IGradeEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IGradeEvents_Event {
 
@@ -159,7 +159,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IHardwareMonitorEvents), typeof(IHardwareMonitorEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IHardwareMonitorEvents_Event {
 
@@ -169,7 +169,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IHardwareTestEvents), typeof(IHardwareTestEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IHardwareTestEvents_Event {
 
@@ -181,7 +181,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IHomeworkEvents), typeof(IHomeworkEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IHomeworkEvents_Event {
 
@@ -197,7 +197,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IScoreEvents), typeof(IScoreEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IScoreEvents_Event {
 
@@ -205,7 +205,7 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(IScoreRuleExplainEvents), typeof(IScoreRuleExplainEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IScoreRuleExplainEvents_Event {
 
@@ -213,59 +213,59 @@ namespace TorteNix {
     }
 
     [ComEventInterface(typeof(ISelfExerciseEvents), typeof(ISelfExerciseEvents_EventProvider))]
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ISelfExerciseEvents_Event {
 
         event ISelfExerciseEvents_DataDownloadEventHandler DataDownload;
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IBatchVoteEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IChoicesEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IClozeEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IDeskBrandEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IElectionEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRequestEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface IRushAnswerEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ISequenceEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ISignInEvents_Event {
     }
 
-    [TypeLibType(16)]
+    [TypeLibType(TypeLibTypeFlags.FHidden)]
     [ComVisible(false)]
     public interface ITrueFalseEvents_Event {
     }

@@ -7,9 +7,9 @@ namespace TorteNix {
     /// DispId, numbered from 201 in the order of the events.
     /// </summary>
     [Guid("369AE544-61F3-4713-B3F8-D9A31C62588A")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IDataCaptureEvents {
 
         [DispId(201)]
@@ -23,9 +23,9 @@ namespace TorteNix {
     }
 
     [Guid("A1C60C1B-DDF1-4100-9F3D-422B77FA3146")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBusinessResearchEvents {
 
         [DispId(201)]
@@ -36,9 +36,9 @@ namespace TorteNix {
     }
 
     [Guid("EB91F63D-08A1-45BC-814C-D75341FDD706")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IVoteEvents {
 
         [DispId(201)]
@@ -49,9 +49,9 @@ namespace TorteNix {
     }
 
     [Guid("930B08D4-6BD8-4085-9B54-26741740355C")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IWordStockEvents {
 
         [DispId(201)]
@@ -59,9 +59,9 @@ namespace TorteNix {
     }
 
     [Guid("E7C4AA0E-1184-4AC8-A5FD-43BA12D1D289")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IEvaluationRuleExplainEvents {
 
         [DispId(201)]
@@ -69,9 +69,9 @@ namespace TorteNix {
     }
 
     [Guid("FA97116E-A17E-400C-B87F-C8FB46B9A6C7")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IEvaluationEvents {
 
         [DispId(201)]
@@ -88,9 +88,9 @@ namespace TorteNix {
     }
 
     [Guid("B6A30F1F-1DE7-428C-A16F-E3EE3BBF7457")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IMultipleAssessEvents {
 
         [DispId(201)]
@@ -101,9 +101,9 @@ namespace TorteNix {
     }
 
     [Guid("FDEF833B-11A9-47E0-AD21-8D26A34E9364")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface INumberEvents {
 
         [DispId(201)]
@@ -114,9 +114,9 @@ namespace TorteNix {
     }
 
     [Guid("39F72CEB-77CB-4B71-ADD1-4D13F0A34B4A")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IBatchScoreEvents {
 
         [DispId(201)]
@@ -127,9 +127,9 @@ namespace TorteNix {
     }
 
     [Guid("A0F06C08-365D-4650-818F-ECBDD1417E44")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IExaminationEvents {
 
         [DispId(201)]
@@ -152,9 +152,9 @@ namespace TorteNix {
     }
 
     [Guid("B16AB924-AC9D-4FC8-8AD1-39A9BB1D7CFE")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IFileDownloadEvents {
 
         [DispId(201)]
@@ -165,9 +165,9 @@ namespace TorteNix {
     }
 
     [Guid("5D57C454-A53F-4564-A5E2-11425D6FEA72")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IGradeEvents {
 
         [DispId(201)]
@@ -178,9 +178,9 @@ namespace TorteNix {
     }
 
     [Guid("24F7A473-B71C-4328-AED5-1B558904AE68")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IHardwareMonitorEvents {
 
         [DispId(201)]
@@ -191,9 +191,9 @@ namespace TorteNix {
     }
 
     [Guid("8E638476-CDE0-40D2-A99F-D0D46E5CCDFE")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IHardwareTestEvents {
 
         [DispId(201)]
@@ -207,9 +207,9 @@ namespace TorteNix {
     }
 
     [Guid("13490338-7428-41FD-B234-A9FABC7474A6")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IHomeworkEvents {
 
         [DispId(201)]
@@ -229,9 +229,9 @@ namespace TorteNix {
     }
 
     [Guid("B7E94366-D877-4CC7-9DF6-1AA2D7836DA1")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IScoreEvents {
 
         [DispId(201)]

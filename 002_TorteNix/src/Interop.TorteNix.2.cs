@@ -10,7 +10,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(FileDownloadClass))]
     [System.Runtime.InteropServices.GuidAttribute("0FC1AB4A-001D-458E-8E7E-68070DF9D2DF")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface FileDownload : IFileDownload, IFileDownloadEvents_Event {
     }
     
@@ -22,7 +22,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EvaluationClass))]
     [System.Runtime.InteropServices.GuidAttribute("7F523F63-3AA5-4F57-82FF-965F64DCDA1A")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Evaluation : IEvaluation, IEvaluationEvents_Event {
     }
     
@@ -33,7 +33,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("E366E385-283A-4823-A45E-69BFEA15D244")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IEvaluationRuleExplain {
         
         /// <summary>
@@ -72,7 +72,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(EvaluationRuleExplainClass))]
     [System.Runtime.InteropServices.GuidAttribute("EE48AD97-C445-488F-A515-B1273EA95E02")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface EvaluationRuleExplain : IEvaluationRuleExplain, IEvaluationRuleExplainEvents_Event {
     }
     
@@ -117,7 +117,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(AvoidItemsDownloadClass))]
     [System.Runtime.InteropServices.GuidAttribute("EBE76054-95D4-416E-99F4-18CC8ECA4579")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface AvoidItemsDownload : IAvoidItemsDownload, IAvoidItemsDownloadEvents_Event {
     }
     
@@ -155,7 +155,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(BaseConnectionClass))]
     [System.Runtime.InteropServices.GuidAttribute("A7AA1782-9C48-4CDC-B0CA-0F00BE3F2078")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface BaseConnection : IBaseConnection, IBaseConnectionEvents_Event {
     }
     
@@ -165,7 +165,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("805C5ABB-511F-4912-8FE0-640DC221BDBD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IGrade {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -191,7 +191,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(GradeClass))]
     [System.Runtime.InteropServices.GuidAttribute("8A2DAB8D-BD8B-41AF-B4EC-DCF4B019F7C7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Grade : IGrade, IGradeEvents_Event {
     }
     
@@ -201,7 +201,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("0FED0702-9D3E-4CAE-9E0E-7C9CA930D771")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IHardwareTest {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -223,7 +223,7 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(HardwareTestClass))]
     [System.Runtime.InteropServices.GuidAttribute("A8CBBDA5-8366-4D00-8985-D77C6B00DF42")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface HardwareTest : IHardwareTest, IHardwareTestEvents_Event {
     }
     
@@ -234,7 +234,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3CB00322-D4F9-4D25-A6C8-61772096F2D6")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IHardwareMonitor {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -249,21 +249,21 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(HardwareMonitorClass))]
     [System.Runtime.InteropServices.GuidAttribute("A3574F4B-3F01-4B6F-A485-8E3247BDEC39")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface HardwareMonitor : IHardwareMonitor, IHardwareMonitorEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(ExaminationClass))]
     [System.Runtime.InteropServices.GuidAttribute("3AD57A31-7C54-4AA7-88EA-67ECEC71A866")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Examination : IExamination, IExaminationEvents_Event {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.CoClassAttribute(typeof(HomeworkClass))]
     [System.Runtime.InteropServices.GuidAttribute("7FEF4B3E-DF13-46F6-85E2-200DA82FF67C")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface Homework : IHomework, IHomeworkEvents_Event {
     }
     
@@ -273,7 +273,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("3E894EF4-19B3-4ABA-B609-42B139DE1378")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IEvaluation {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -329,7 +329,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("AACCB76F-AE0F-4D2B-93EF-12FFDEF64CCA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IExamination {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -398,7 +398,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("6BBA630D-9DF2-4C28-B920-7D9F99E77D3D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IHomework {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -444,7 +444,7 @@ namespace TorteNix {
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("32943C74-9929-402E-8042-E3EC800948A7")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4160)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(4160)]
     public interface IFileDownload {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -468,8 +468,8 @@ namespace TorteNix {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.GuidAttribute("A581E60B-EC2C-43E1-BE9D-77E2DD77D89F")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IEvaluationEvents\0\0")]
     public partial class EvaluationClass : IEvaluation, Evaluation, IEvaluationEvents_Event {
         
@@ -527,8 +527,8 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IEvaluationRuleExplainEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("4C25C649-C913-4C9E-AC59-2843E1F7033D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public partial class EvaluationRuleExplainClass : IEvaluationRuleExplain, EvaluationRuleExplain, IEvaluationRuleExplainEvents_Event {
         
         /// <summary>
@@ -555,8 +555,8 @@ namespace TorteNix {
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IExaminationEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("AACCB76F-AE0F-4D2B-93EF-12FFDEF64CCA")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     public partial class ExaminationClass : IExamination, Examination, IExaminationEvents_Event {
         
         /// <summary>
@@ -616,8 +616,8 @@ namespace TorteNix {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IFileDownloadEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("89D9E030-CFEE-44A2-A09E-0A4C1988363B")]
     public partial class FileDownloadClass : IFileDownload, FileDownload, IFileDownloadEvents_Event {
         
@@ -644,9 +644,9 @@ namespace TorteNix {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IGradeEvents\0\0")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("805C5ABB-511F-4912-8FE0-640DC221BDBD")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class GradeClass : IGrade, Grade, IGradeEvents_Event {
         
         [System.Runtime.InteropServices.DispIdAttribute(201)]
@@ -669,9 +669,9 @@ namespace TorteNix {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     [System.Runtime.InteropServices.GuidAttribute("A2B9EDD2-66A4-4D93-8760-E1E40930CF29")]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IHardwareMonitorEvents\0\0")]
     public partial class HardwareMonitorClass : IHardwareMonitor, HardwareMonitor, IHardwareMonitorEvents_Event {
         
@@ -689,8 +689,8 @@ namespace TorteNix {
     
     [System.Runtime.InteropServices.ComImportAttribute()]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IHardwareTestEvents\0\0")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.GuidAttribute("DFA5D5F4-BAC5-4813-A7FD-43C735144FD6")]
     public partial class HardwareTestClass : IHardwareTest, HardwareTest, IHardwareTestEvents_Event {
         
@@ -715,10 +715,10 @@ namespace TorteNix {
     }
     
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.ClassInterfaceAttribute(((short)(0)))]
+    [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]
     [System.Runtime.InteropServices.ComSourceInterfacesAttribute("TorteNix.IHomeworkEvents\0\0")]
     [System.Runtime.InteropServices.GuidAttribute("6BBA630D-9DF2-4C28-B920-7D9F99E77D3D")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public partial class HomeworkClass : IHomework, Homework, IHomeworkEvents_Event {
         
         /// <summary>
@@ -793,13 +793,13 @@ namespace TorteNix {
                         string DownloadInfo);
     
     /// <summary>
-    /// InterfaceType 2 makes this a pure IDispatch source interface. Callbacks are matched by
+    /// InterfaceIsIDispatch makes this a pure IDispatch source interface. Callbacks are matched by
     /// DispId, so 201 and 202 must stay fixed to keep handlers bound to the right events.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
     [System.Runtime.InteropServices.GuidAttribute("BDBEA09F-AF5D-4848-BF42-CBDA6734EF01")]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     public interface IAvoidItemsDownloadEvents {
         
         /// <summary>
@@ -1034,12 +1034,12 @@ namespace TorteNix {
                         string DownloadInfo);
     
     /// <summary>
-    /// InterfaceType 2 makes this a dispinterface. The DispIds 201–203 are the only binding between
+    /// InterfaceIsIDispatch makes this a dispinterface. The DispIds 201–203 are the only binding between
     /// native events and managed handlers.
     /// </summary>
     [System.Runtime.InteropServices.ComImportAttribute()]
-    [System.Runtime.InteropServices.InterfaceTypeAttribute(((short)(2)))]
-    [System.Runtime.InteropServices.TypeLibTypeAttribute(((short)(4096)))]
+    [System.Runtime.InteropServices.InterfaceTypeAttribute(System.Runtime.InteropServices.ComInterfaceType.InterfaceIsIDispatch)]
+    [System.Runtime.InteropServices.TypeLibTypeAttribute(System.Runtime.InteropServices.TypeLibTypeFlags.FDispatchable)]
     [System.Runtime.InteropServices.GuidAttribute("33D406A4-5729-4B40-A23C-52FEC1237270")]
     public interface IBaseConnectionEvents {
         

@@ -62,13 +62,13 @@ namespace TorteNix {
     }
 
     /// <summary>
-    /// InterfaceType 2 makes this a dispinterface. The sink is reached only by DispId, so 201 must
+    /// InterfaceIsIDispatch makes this a dispinterface. The sink is reached only by DispId, so 201 must
     /// stay equal to the server's DataDownload id.
     /// </summary>
     [Guid("59CC880D-6426-4692-9660-58A95026CC26")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface IScoreRuleExplainEvents {
 
         [DispId(201)]
@@ -92,9 +92,9 @@ namespace TorteNix {
     }
 
     [Guid("5125A354-48CA-4951-9CC0-87E6340FD99D")]
-    [TypeLibType(4096)]
+    [TypeLibType(TypeLibTypeFlags.FDispatchable)]
     [ComImport]
-    [InterfaceType(2)]
+    [InterfaceType(ComInterfaceType.InterfaceIsIDispatch)]
     public interface ISelfExerciseEvents {
 
         [DispId(201)]
