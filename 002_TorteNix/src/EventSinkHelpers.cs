@@ -13,19 +13,19 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 
-		public void DataDownloadSN(string a, int b, string c)
+		public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadSNDelegate != null)
 			{
-				this.m_DataDownloadSNDelegate(a, b, c);
+				this.m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
 			}
 		}
 
@@ -71,35 +71,35 @@ namespace TorteNix
 			}
 		}
 
-		public void SendAnswer(int a, int b, object c)
+		public void SendAnswer(int KeyID, int Status, object Data)
 		{
 			if (this.m_SendAnswerDelegate != null)
 			{
-				this.m_SendAnswerDelegate(a, b, c);
+				this.m_SendAnswerDelegate(KeyID, Status, Data);
 			}
 		}
 
-		public void PreSubmited(int a, int b, object c, bool d)
+		public void PreSubmited(int KeyID, int Status, object Data, bool Last)
 		{
 			if (this.m_PreSubmitedDelegate != null)
 			{
-				this.m_PreSubmitedDelegate(a, b, c, d);
+				this.m_PreSubmitedDelegate(KeyID, Status, Data, Last);
 			}
 		}
 
-		public void ExamResult(object a, int b, int c)
+		public void ExamResult(object Data, int QuestionNum, int PersonNum)
 		{
 			if (this.m_ExamResultDelegate != null)
 			{
-				this.m_ExamResultDelegate(a, b, c);
+				this.m_ExamResultDelegate(Data, QuestionNum, PersonNum);
 			}
 		}
 
-		public void CloseBag(int a, int b)
+		public void CloseBag(int KeyID, int Status)
 		{
 			if (this.m_CloseBagDelegate != null)
 			{
-				this.m_CloseBagDelegate(a, b);
+				this.m_CloseBagDelegate(KeyID, Status);
 			}
 		}
 
@@ -125,19 +125,19 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 
-		public void DataDownloadSN(string a, int b, string c)
+		public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadSNDelegate != null)
 			{
-				this.m_DataDownloadSNDelegate(a, b, c);
+				this.m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
 			}
 		}
 
@@ -193,19 +193,19 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void RefreshBaseState(int a, int b, int c)
+		public void RefreshBaseState(int BaseID, int State, int PowerLevel)
 		{
 			if (this.m_RefreshBaseStateDelegate != null)
 			{
-				this.m_RefreshBaseStateDelegate(a, b, c);
+				this.m_RefreshBaseStateDelegate(BaseID, State, PowerLevel);
 			}
 		}
 
-		public void RefreshKeyState(int a, int b, int c)
+		public void RefreshKeyState(int KeyID, int State, int PowerLevel)
 		{
 			if (this.m_RefreshKeyStateDelegate != null)
 			{
-				this.m_RefreshKeyStateDelegate(a, b, c);
+				this.m_RefreshKeyStateDelegate(KeyID, State, PowerLevel);
 			}
 		}
 
@@ -229,27 +229,27 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void GetHardware(int a, int b)
+		public void GetHardware(int KeyID, int Result)
 		{
 			if (this.m_GetHardwareDelegate != null)
 			{
-				this.m_GetHardwareDelegate(a, b);
+				this.m_GetHardwareDelegate(KeyID, Result);
 			}
 		}
 
-		public void TestHardwareData(int a, object b)
+		public void TestHardwareData(int KeyID, object HardwareData)
 		{
 			if (this.m_TestHardwareDataDelegate != null)
 			{
-				this.m_TestHardwareDataDelegate(a, b);
+				this.m_TestHardwareDataDelegate(KeyID, HardwareData);
 			}
 		}
 
-		public void TestHardwareResult(int a, int b, int c, int d, int e, int f, int g)
+		public void TestHardwareResult(int KeyID, int SwitchState, int TouchPanelState, int Level1, int Level2, int Level3, int Level4)
 		{
 			if (this.m_TestHardwareResultDelegate != null)
 			{
-				this.m_TestHardwareResultDelegate(a, b, c, d, e, f, g);
+				this.m_TestHardwareResultDelegate(KeyID, SwitchState, TouchPanelState, Level1, Level2, Level3, Level4);
 			}
 		}
 
@@ -278,43 +278,43 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void ReceiveHomework(object a)
+		public void ReceiveHomework(object FilePath)
 		{
 			if (this.m_ReceiveHomeworkDelegate != null)
 			{
-				this.m_ReceiveHomeworkDelegate(a);
+				this.m_ReceiveHomeworkDelegate(FilePath);
 			}
 		}
 
-		public void SendEnded(int a)
+		public void SendEnded(int HomeworkID)
 		{
 			if (this.m_SendEndedDelegate != null)
 			{
-				this.m_SendEndedDelegate(a);
+				this.m_SendEndedDelegate(HomeworkID);
 			}
 		}
 
-		public void SendHomeworkResult(int a, int b, object c, int d, string e)
+		public void SendHomeworkResult(int KeyID, int Status, object Data, int HomeworkID, string FileName)
 		{
 			if (this.m_SendHomeworkResultDelegate != null)
 			{
-				this.m_SendHomeworkResultDelegate(a, b, c, d, e);
+				this.m_SendHomeworkResultDelegate(KeyID, Status, Data, HomeworkID, FileName);
 			}
 		}
 
-		public void ReceiveEnded(int a)
+		public void ReceiveEnded(int HomeworkID)
 		{
 			if (this.m_ReceiveEndedDelegate != null)
 			{
-				this.m_ReceiveEndedDelegate(a);
+				this.m_ReceiveEndedDelegate(HomeworkID);
 			}
 		}
 
-		public void HomeworkDownload(int a, int b, string c, int d)
+		public void HomeworkDownload(int KeyID, int DownloadStatus, string DownloadInfo, int HomeworkID)
 		{
 			if (this.m_HomeworkDownloadDelegate != null)
 			{
-				this.m_HomeworkDownloadDelegate(a, b, c, d);
+				this.m_HomeworkDownloadDelegate(KeyID, DownloadStatus, DownloadInfo, HomeworkID);
 			}
 		}
 
@@ -337,11 +337,11 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void KeyCleanRecord(int a, int b)
+		public void KeyCleanRecord(int KeyID, int CleanStatus)
 		{
 			if (this.m_KeyCleanRecordDelegate != null)
 			{
-				this.m_KeyCleanRecordDelegate(a, b);
+				this.m_KeyCleanRecordDelegate(KeyID, CleanStatus);
 			}
 		}
 
@@ -360,11 +360,11 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 
@@ -383,11 +383,11 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 

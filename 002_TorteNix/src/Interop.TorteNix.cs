@@ -21,11 +21,11 @@ namespace TorteNix
 		/// Runs on whatever thread the COM source raises the event; an exception thrown by the
 		/// handler propagates back into that call.
 		/// </summary>
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (m_DataDownloadDelegate != null)
 			{
-				m_DataDownloadDelegate(a, b, c);
+				m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 				return;
 			}
 			return;
@@ -60,11 +60,11 @@ namespace TorteNix
 			}
 			return;
 		}
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (m_DataDownloadDelegate != null)
 			{
-				m_DataDownloadDelegate(a, b, c);
+				m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 				return;
 			}
 			return;
@@ -82,11 +82,11 @@ namespace TorteNix
 			}
 			return;
 		}
-		public void DataDownloadSN(string a, int b, string c)
+		public void DataDownloadSN(string KeySN, int DownloadStatus, string DownloadInfo)
 		{
 			if (m_DataDownloadSNDelegate != null)
 			{
-				m_DataDownloadSNDelegate(a, b, c);
+				m_DataDownloadSNDelegate(KeySN, DownloadStatus, DownloadInfo);
 				return;
 			}
 			return;
@@ -121,11 +121,11 @@ namespace TorteNix
 			}
 			return;
 		}
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (m_DataDownloadDelegate != null)
 			{
-				m_DataDownloadDelegate(a, b, c);
+				m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 				return;
 			}
 			return;
@@ -196,11 +196,11 @@ namespace TorteNix
 			}
 			return;
 		}
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (m_DataDownloadDelegate != null)
 			{
-				m_DataDownloadDelegate(a, b, c);
+				m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 				return;
 			}
 			return;

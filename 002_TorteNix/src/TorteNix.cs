@@ -90,11 +90,11 @@ namespace TorteNix
 			}
 		}
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 
@@ -156,30 +156,30 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void BaseOnLine(int a, int b)
+		public void BaseOnLine(int BaseID, int BaseState)
 		{
 			if (this.m_BaseOnLineDelegate != null)
 			{
-				this.m_BaseOnLineDelegate(a, b);
+				this.m_BaseOnLineDelegate(BaseID, BaseState);
 			}
 		}
 
 		/// <summary>
 		/// The payload is passed on untouched as an object; the handler must know its runtime type.
 		/// </summary>
-		public void OutputData(object a)
+		public void OutputData(object DataBuf)
 		{
 			if (this.m_OutputDataDelegate != null)
 			{
-				this.m_OutputDataDelegate(a);
+				this.m_OutputDataDelegate(DataBuf);
 			}
 		}
 
-		public void InputData(object a)
+		public void InputData(object DataBuf)
 		{
 			if (this.m_InputDataDelegate != null)
 			{
-				this.m_InputDataDelegate(a);
+				this.m_InputDataDelegate(DataBuf);
 			}
 		}
 
@@ -200,11 +200,11 @@ namespace TorteNix
 
 		public int m_dwCookie;
 
-		public void DataDownload(int a, int b, string c)
+		public void DataDownload(int KeyID, int DownloadStatus, string DownloadInfo)
 		{
 			if (this.m_DataDownloadDelegate != null)
 			{
-				this.m_DataDownloadDelegate(a, b, c);
+				this.m_DataDownloadDelegate(KeyID, DownloadStatus, DownloadInfo);
 			}
 		}
 
