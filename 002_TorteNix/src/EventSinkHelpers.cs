@@ -1,6 +1,6 @@
 using System.Runtime.InteropServices;
 
-// Sinks for the event sources that had none, in the shape of those in TorteNix.cs.
+// Sinks for the other event sources, in the shape of those in TorteNix.cs.
 namespace TorteNix
 {
 	[TypeLibType(TypeLibTypeFlags.FHidden)]
